@@ -26,16 +26,9 @@ public sealed class Site : IDisposable
             root = Path.GetDirectoryName(root.TrimEnd('/'));
         process = Process.Start(new ProcessStartInfo("bash", "start.sh " + port) { WorkingDirectory = root });
         Url = "http://127.0.0.1:" + port + "/MarkMod/InternalMarkReport.aspx";
-        for (int tries = 0; ; tries++)
+        for (int tries = 0; !Answers(); tries++)
         {
-            try
-            {
-                if (Client.GetAsync(Url).Result.StatusCode == HttpStatusCode.OK)
-                    return;
-            }
-            catch (AggregateException) when (tries < 120)
-            {
-            }
+            Assert.False(tries == 120 || process.HasExited, "the site did not start");
             Thread.Sleep(1000);
         }
     }
@@ -47,6 +40,18 @@ public sealed class Site : IDisposable
     public static Form Open()
     {
         return new Form(Client.GetAsync(Url).Result);
+    }
+
+    private static bool Answers()
+    {
+        try
+        {
+            return Client.GetAsync(Url).Result.StatusCode == HttpStatusCode.OK;
+        }
+        catch (AggregateException)
+        {
+            return false;
+        }
     }
 
     public void Dispose()

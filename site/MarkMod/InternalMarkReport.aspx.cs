@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Web.UI;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 public partial class MarkMod_InternalMarkReport : System.Web.UI.Page
@@ -81,8 +80,9 @@ public partial class MarkMod_InternalMarkReport : System.Web.UI.Page
         }
     }
 
-    // The filters are a chain: each handler reloads the lists that depend on its own and hands
-    // on to the next list's handler; the last one hides a report shown for the old choice.
+    // The filters are a chain: each handler reloads the lists that depend on its own choice,
+    // then hands on to the handler that reloads the rest; each ends by hiding a report shown
+    // for the old choice.
     protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
     {
         Bind(ddlBatch, "SELECT DISTINCT batch_year, batch_year FROM Registration WHERE college_code = @college ORDER BY batch_year DESC");
