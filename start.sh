@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
 # Starts the built site on 127.0.0.1:PORT: fastcgi-mono-server4 behind nginx, until stopped.
+# As on an ASP.NET host, App_Data and bin are not served.
 # Creates site/App_Data/erp.db from site/App_Data/erp.sql when it is absent.
 set -eu
 port=${1:?usage: ./start.sh PORT}
@@ -22,6 +23,8 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        location /App_Data/ { return 404; }
+        location /bin/ { return 404; }
         location / {
             fastcgi_pass unix:$run/fastcgi.socket;
             include /etc/nginx/fastcgi_params;
