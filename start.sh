@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Starts the built site on 127.0.0.1:PORT: fastcgi-mono-server4 behind nginx, until stopped.
-# As on an ASP.NET host, App_Data and bin are not served.
+# Starts the built site on 127.0.0.1:PORT: fastcgi-mono-server4 behind nginx, until stopped or
+# until either server ends. As on an ASP.NET host, App_Data and bin are not served.
 # Creates site/App_Data/erp.db from site/App_Data/erp.sql when it is absent.
 set -eu
 port=${1:?usage: ./start.sh PORT}
@@ -37,4 +37,4 @@ CONF
 fastcgi-mono-server4 /applications=/:"$site" /socket=unix /filename="$run/fastcgi.socket" &
 nginx -c "$run/nginx.conf" -e "$run/error.log" &
 echo "serving http://127.0.0.1:$port/MarkMod/InternalMarkReport.aspx"
-wait
+wait -n

@@ -21,10 +21,10 @@ public sealed class Site : IDisposable
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        string root = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "start.sh")))
-            root = Path.GetDirectoryName(root.TrimEnd('/'));
-        process = Process.Start(new ProcessStartInfo("bash", "start.sh " + port) { WorkingDirectory = root });
+        Root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(Root, "start.sh")))
+            Root = Path.GetDirectoryName(Root.TrimEnd('/'));
+        process = Process.Start(new ProcessStartInfo("bash", "start.sh " + port) { WorkingDirectory = Root });
         Url = "http://127.0.0.1:" + port + "/MarkMod/InternalMarkReport.aspx";
         for (int tries = 0; !Answers(); tries++)
         {
@@ -36,6 +36,9 @@ public sealed class Site : IDisposable
     public static HttpClient Client { get; } = new HttpClient { Timeout = TimeSpan.FromSeconds(100) };
 
     public static string Url { get; private set; }
+
+    // The folder of the README's commands.
+    public static string Root { get; private set; }
 
     public static Form Open()
     {
