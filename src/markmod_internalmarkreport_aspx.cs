@@ -16,7 +16,6 @@ namespace ASP {
     using AjaxControlToolkit;
     using FarPoint.Web.Spread;
     using InfoSoftGlobal;
-    using System.Drawing;
     using System.Drawing.Printing;
     
     
@@ -1398,4 +1397,3 @@ namespace ASP {
         }
     }
 }
-#pragma warning restore 1591
