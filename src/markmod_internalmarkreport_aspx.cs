@@ -834,7 +834,8 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
             @__ctrl.Text = "No Record(s) Found";
-            // Shown by code only when no rows are found. Its colour is RGB 255,51,0.
+            // Shown by code only with a message: no rows found, or a choice (subject, report name)
+            // missing. Its colour is RGB 255,51,0.
             @__ctrl.Visible = false;
             return @__ctrl;
         }
